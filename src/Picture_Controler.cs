@@ -28,6 +28,7 @@ namespace Kurdish_Joke
             title = Intent.GetStringExtra("picture_title");
             index = Intent.GetStringExtra("index");
             Picture_title.Text = title;
+            checkpicture();
         }
 
         private void checkpicture()
@@ -36,15 +37,15 @@ namespace Kurdish_Joke
             // "01" or " 1" match none.
             if (index == "1")
             {
-               
+                me.SetImageResource(Resource.Drawable.p_1);
             }
             else if (index == "2")
             {
-               
+                me.SetImageResource(Resource.Drawable.p_2);
             }
             else  if (index == "3")
             {
-              
+                me.SetImageResource(Resource.Drawable.p_3);
 
             }
         }

@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("Kurdish_Joke.Resource", IsApplication=true)]
+
 namespace Kurdish_Joke {
 	
 	
