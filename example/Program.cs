@@ -62,7 +62,6 @@ namespace Example
                 Console.WriteLine("Unknown command: " + string.Join(" ", words));
                 return;
             }
-            var menu = phone.Menu();
             switch (command)
             {
                 case "up" when words.Length == 1:
@@ -92,12 +91,12 @@ namespace Example
                     clickables[n - 1].PerformClick();
                     break;
                 case "menu" when words.Length == 2:
-                    if (n < 1 || n > menu.Size())
+                    if (n < 1 || n > phone.Menu().Size())
                     {
                         Console.WriteLine("No menu item " + n + " on this screen.");
                         break;
                     }
-                    phone.Pick(menu.GetItem(n - 1));
+                    phone.Pick(phone.Menu().GetItem(n - 1));
                     break;
                 default:
                     Console.WriteLine("Unknown command: " + string.Join(" ", words) + " (tap N, click N, menu N, up, back, quit)");
