@@ -80,9 +80,10 @@ namespace Kurdish_Joke
         public override void OnBackPressed()
         {
             // The base call already finishes this activity; a new MainActivity is then started, so
-            // the list is rebuilt rather than resumed.
+            // the list is rebuilt rather than resumed. ClearTop finishes the old list below it.
             base.OnBackPressed();
             Intent intent = new Intent(this, typeof(MainActivity));
+            intent.AddFlags(ActivityFlags.ClearTop);
             Finish();
             StartActivity(intent);
         }

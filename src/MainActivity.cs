@@ -88,13 +88,14 @@ namespace Kurdish_Joke
 
         /// <summary>
         /// The base call finishes this screen, then the picture screen is started anew, so Back
-        /// from the list always leads there.
+        /// from the list always leads there; ClearTop finishes the old picture screen below.
         /// </summary>
         public override void OnBackPressed()
         {
             base.OnBackPressed();
 
             Intent intent = new Intent(this, typeof(Picture_Actvity));
+            intent.AddFlags(ActivityFlags.ClearTop);
             Finish();
             StartActivity(intent);
         }
@@ -222,7 +223,7 @@ namespace Kurdish_Joke
             if (id == Resource.Id.share_as_bug2)
             {
                 Finish();
-                StartActivity(typeof(Picture_Actvity));
+                StartActivity(new Intent(this, typeof(Picture_Actvity)).AddFlags(ActivityFlags.ClearTop));
 
                 return true;
             }

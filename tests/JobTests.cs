@@ -148,13 +148,11 @@ namespace Kurdish_Joke.Tests
 
             Assert.IsType<Picture_Actvity>(phone.Top);
             phone.Back();
-            Assert.IsType<Picture_Actvity>(phone.Top);
-            phone.Back();
             Assert.True(phone.Closed);
         }
 
         [Fact]
-        public void Navigation_BackStartsANewScreen()
+        public void Navigation_BackStartsANewScreen_AndLeavesNoOldOneBelow()
         {
             var phone = OpenList();
             var list = phone.Top;
@@ -163,9 +161,14 @@ namespace Kurdish_Joke.Tests
             phone.Back();
             Assert.IsType<MainActivity>(phone.Top);
             Assert.NotSame(list, phone.Top);
+            Assert.True(phone.Up());
+            Assert.IsType<Picture_Actvity>(phone.Top);
 
+            phone.Top.FindViewById<Button>(Resource.Id.btnJokes).PerformClick();
             phone.Back();
             Assert.IsType<Picture_Actvity>(phone.Top);
+            phone.Back();
+            Assert.True(phone.Closed);
         }
 
         [Fact]

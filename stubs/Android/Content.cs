@@ -16,6 +16,13 @@ namespace Android.Content
         public abstract object GetSystemService(string name);
     }
 
+    [Flags]
+    public enum ActivityFlags
+    {
+        // Finishes the activities from the named one's running instance up before it starts.
+        ClearTop = 0x04000000
+    }
+
     public class Intent
     {
         public const string ActionSend = "android.intent.action.SEND";
@@ -35,6 +42,7 @@ namespace Android.Content
         public string Action { get; }
         public string Type { get; private set; }
         public string Data { get; set; }
+        public ActivityFlags Flags { get; private set; }
         public IReadOnlyDictionary<string, object> Extras => extras;
 
         public Intent(Context packageContext, Type type)
@@ -62,6 +70,12 @@ namespace Android.Content
         public string GetStringExtra(string name)
         {
             return extras.TryGetValue(name, out var value) ? value as string : null;
+        }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
         }
 
         public Intent SetType(string type)

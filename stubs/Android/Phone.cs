@@ -133,6 +133,11 @@ namespace Android.App
             {
                 stack.Remove(Top);
             }
+            var running = stack.FindIndex(a => a.GetType() == type);
+            if (intent.Flags.HasFlag(ActivityFlags.ClearTop) && running >= 0)
+            {
+                stack.RemoveRange(running, stack.Count - running);
+            }
             stack.Add(activity);
             activity.Create();
         }
