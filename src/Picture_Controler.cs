@@ -18,9 +18,7 @@ namespace Kurdish_Joke
             SetContentView(Resource.Layout.Controler);
 
             TextView Picture_title = FindViewById<TextView>(Resource.Id.Picture_title);
-            ImageView Picture = FindViewById<ImageView>(Resource.Id.Picture);
-            // This reads the same view as Picture, so both names point to one ImageView.
-            me = FindViewById<ImageView>(Resource.Id.Picture);
+            picture = FindViewById<ImageView>(Resource.Id.Picture);
 
 
             // Either extra is null when the caller did not supply it, and a null title leaves the
@@ -37,21 +35,21 @@ namespace Kurdish_Joke
             // "01" or " 1" match none.
             if (index == "1")
             {
-                me.SetImageResource(Resource.Drawable.p_1);
+                picture.SetImageResource(Resource.Drawable.p_1);
             }
             else if (index == "2")
             {
-                me.SetImageResource(Resource.Drawable.p_2);
+                picture.SetImageResource(Resource.Drawable.p_2);
             }
             else  if (index == "3")
             {
-                me.SetImageResource(Resource.Drawable.p_3);
+                picture.SetImageResource(Resource.Drawable.p_3);
 
             }
         }
         string title;
         string index;
-       ImageView me;
+       ImageView picture;
 
     }
 }
