@@ -13,7 +13,7 @@ namespace Kurdish_Joke
     {
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            int id =(int) item.ItemId;
+            int id = item.ItemId;
             // The Home id arrives when the action bar's up arrow is tapped; finishing returns to
             // the previous screen.
             if (id == global::Android.Resource.Id.Home)

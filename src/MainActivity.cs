@@ -103,7 +103,6 @@ namespace Kurdish_Joke
 
         private void OnListItemClick(object sender, Android.Widget.AdapterView.ItemClickEventArgs e)
         {
-            ListView listView = sender as ListView;
             // e.Position matches tableItems because the adapter serves that same list with no
             // filtering or sorting.
             var t = tableItems[e.Position];
@@ -111,8 +110,8 @@ namespace Kurdish_Joke
 
             Intent intent = new Intent(this, typeof(Joke_Controler));
             // These keys must match the ones Joke_Controler reads in its OnCreate.
-            intent.PutExtra("joke_text", t.SubHeading.ToString());
-            intent.PutExtra("joke_title", t.Heading.ToString());
+            intent.PutExtra("joke_text", t.SubHeading);
+            intent.PutExtra("joke_title", t.Heading);
 
 
             StartActivity(intent);
@@ -190,7 +189,7 @@ namespace Kurdish_Joke
             var id = item.ItemId;
             // No return here, so after Finish the call falls through to the later checks and the
             // base handler.
-            if ((id == Android.Resource.Id.Home))
+            if (id == Android.Resource.Id.Home)
             {
                 Finish(); // Go back to the activity that started us
             }
